@@ -159,7 +159,7 @@ namespace PowerPointExpress
 
                             // Extraction folder is Temp\<name without .ppex>\, e.g. deck.ppex goes
                             // to <startup>\Temp\deck\; the five characters removed are ".ppex".
-                            String dir = Application.StartupPath + "\\Temp\\" + Path.GetFileName(fileName).Substring(0, Path.GetFileName(fileName).Length - 5).ToString() + "\\";
+                            String dir = Application.StartupPath + "/Temp/" + Path.GetFileName(fileName).Substring(0, Path.GetFileName(fileName).Length - 5).ToString() + "/";
                             DirectoryInfo di = Directory.CreateDirectory(dir);
                             // Marks the extraction folder hidden.
                             di.Attributes = FileAttributes.Hidden | FileAttributes.Directory;
@@ -200,7 +200,7 @@ namespace PowerPointExpress
 
             // settings.dat must sit beside the executable; FileMode.Open throws if it is missing
             // and this part is outside any try.
-            String filePath = Application.StartupPath + "\\settings.dat";
+            String filePath = Application.StartupPath + "/settings.dat";
             FileStream fileStream = new FileStream(filePath, FileMode.Open);
             StreamReader streamReader = new StreamReader(fileStream);
 
@@ -505,8 +505,8 @@ namespace PowerPointExpress
 
                         // The Slides collection is 1-based, hence pageNbr + 1.
                         Microsoft.Office.Interop.PowerPoint.Slide slide = pres.Slides[pageNbr + 1];
-                        slide.Export(Application.StartupPath + "\\Temp\\" + fd.SafeFileName.Replace(".pptx", "") + rnnum.ToString() + ".jpg", ".jpg", 1024, 768);
-                        slike.Add(Application.StartupPath + "\\Temp\\" + fd.SafeFileName.Replace(".pptx", "") + rnnum.ToString() + ".jpg");
+                        slide.Export(Application.StartupPath + "/Temp/" + fd.SafeFileName.Replace(".pptx", "") + rnnum.ToString() + ".jpg", ".jpg", 1024, 768);
+                        slike.Add(Application.StartupPath + "/Temp/" + fd.SafeFileName.Replace(".pptx", "") + rnnum.ToString() + ".jpg");
 
                     }
                     pres.Close();
@@ -657,7 +657,7 @@ namespace PowerPointExpress
         {
             var checker1 = "";
             var checker = 0;
-            int gde = 0;
+            int gde = -1;
             foreach (Control p in panelEx1.Controls)
             {
                 try
@@ -682,12 +682,13 @@ namespace PowerPointExpress
                 checker = checker + 1;
             }
             // The stamp is moved only after the loop; moving it inside would make the next
-            // iteration match again and push the slide on to the end.
+            // iteration match again and push the slide on to the end. With no swap gde stays
+            // -1, so clearing Controls[-1] throws into the catch before any stamp moves.
             try
             {
 
-                ((PictureBox)panelEx1.Controls[gde + 1]).Tag = idSelektovano.ToString();
                 ((PictureBox)panelEx1.Controls[gde]).Tag = "";
+                ((PictureBox)panelEx1.Controls[gde + 1]).Tag = idSelektovano.ToString();
             }
             catch
             {
@@ -1086,7 +1087,7 @@ namespace PowerPointExpress
 
                     // SafeFileName minus its last five characters (".ppex") names the extraction
                     // folder under Temp.
-                    String dir = Application.StartupPath + "\\Temp\\" + ofd.SafeFileName.Substring(0, ofd.SafeFileName.Length - 5).ToString() + "\\";
+                    String dir = Application.StartupPath + "/Temp/" + ofd.SafeFileName.Substring(0, ofd.SafeFileName.Length - 5).ToString() + "/";
                     DirectoryInfo di = Directory.CreateDirectory(dir);
                     di.Attributes = FileAttributes.Hidden | FileAttributes.Directory;
                     foreach (Ionic.Zip.ZipEntry Entry in Archive)
@@ -1201,9 +1202,9 @@ namespace PowerPointExpress
                 }
                 // Creating the folder first makes the Delete call find it, and the final create
                 // leaves an empty Temp folder for the next run.
-                if (Directory.Exists(Application.StartupPath + "\\Temp") == false) { Directory.CreateDirectory(Application.StartupPath + "\\Temp"); }
-                if (Directory.Exists(Application.StartupPath + "\\Temp") == true) { Directory.Delete(Application.StartupPath + "\\Temp", true); }
-                            if (Directory.Exists(Application.StartupPath + "\\Temp") == false) { Directory.CreateDirectory(Application.StartupPath + "\\Temp"); }
+                if (Directory.Exists(Application.StartupPath + "/Temp") == false) { Directory.CreateDirectory(Application.StartupPath + "/Temp"); }
+                if (Directory.Exists(Application.StartupPath + "/Temp") == true) { Directory.Delete(Application.StartupPath + "/Temp", true); }
+                            if (Directory.Exists(Application.StartupPath + "/Temp") == false) { Directory.CreateDirectory(Application.StartupPath + "/Temp"); }
             }
             catch
             {
@@ -1293,7 +1294,7 @@ namespace PowerPointExpress
                         // A number from 10000 to 99999 keeps slice names apart, e.g. notes.docx
                         // gives Temp\notes48213.jpg.
                         string random768 = r.Next(10000, 100000).ToString();
-                        string sacuvaj768 = Application.StartupPath + "\\Temp\\" + fd.SafeFileName.Replace(".docx", "") + random768 + ".jpg";
+                        string sacuvaj768 = Application.StartupPath + "/Temp/" + fd.SafeFileName.Replace(".docx", "") + random768 + ".jpg";
                         imgSource768.Save(sacuvaj768, System.Drawing.Imaging.ImageFormat.Jpeg);
                         slike.Add(sacuvaj768);
                         gornja = gornja + 768;
@@ -1309,7 +1310,7 @@ namespace PowerPointExpress
                         {
                             Bitmap imgSourcepoz = CropBitmap(imgotpresli, 0, (koliko * 768), imgotpresli.Width, imgotpresli.Height - (koliko * 768));
                             string randompoz = r.Next(10000, 100000).ToString();
-                            string sacuvajpoz = Application.StartupPath + "\\Temp\\" + fd.SafeFileName.Replace(".docx", "") + randompoz + ".jpg";
+                            string sacuvajpoz = Application.StartupPath + "/Temp/" + fd.SafeFileName.Replace(".docx", "") + randompoz + ".jpg";
                             imgSourcepoz.Save(sacuvajpoz, System.Drawing.Imaging.ImageFormat.Jpeg);
                             slike.Add(sacuvajpoz);
                         }
@@ -1469,8 +1470,8 @@ namespace PowerPointExpress
                         int rnnum = rnd.Next(100, 1000);
 
                         Microsoft.Office.Interop.PowerPoint.Slide slide = pres.Slides[pageNbr + 1];
-                        slide.Export(fb.SelectedPath + "\\" + Path.GetFileName(file[0]).Replace(".pptx", "") + rnnum.ToString() + ".png", ".png", 1024, 768);
-                        slike.Add(fb.SelectedPath + "\\" + Path.GetFileName(file[0]).Replace(".pptx", "") + rnnum.ToString() + ".png");
+                        slide.Export(fb.SelectedPath + "/" + Path.GetFileName(file[0]).Replace(".pptx", "") + rnnum.ToString() + ".png", ".png", 1024, 768);
+                        slike.Add(fb.SelectedPath + "/" + Path.GetFileName(file[0]).Replace(".pptx", "") + rnnum.ToString() + ".png");
 
                     }
                 }
@@ -1527,7 +1528,7 @@ namespace PowerPointExpress
                         using (Ionic.Zip.ZipFile Archive = Ionic.Zip.ZipFile.Read(file[0]))
                         {
 
-                            String dir = Application.StartupPath + "\\Temp\\" + Path.GetFileName(file[0]).Substring(0, Path.GetFileName(file[0]).Length - 5).ToString() + "\\";
+                            String dir = Application.StartupPath + "/Temp/" + Path.GetFileName(file[0]).Substring(0, Path.GetFileName(file[0]).Length - 5).ToString() + "/";
                             DirectoryInfo di = Directory.CreateDirectory(dir);
                             di.Attributes = FileAttributes.Hidden | FileAttributes.Directory;
                             foreach (Ionic.Zip.ZipEntry Entry in Archive)
@@ -1710,9 +1711,9 @@ namespace PowerPointExpress
 
                    // Requires a screenshots folder beside the executable; if saving fails the
                    // catch restores the form and no screenshot path is queued.
-                   capture.Save(Application.StartupPath + "\\screenshots\\" + trrrr + "slide.jpg", jpegEncoder, myEncoderParameters);
+                   capture.Save(Application.StartupPath + "/screenshots/" + trrrr + "slide.jpg", jpegEncoder, myEncoderParameters);
                    slike.Clear();
-                   slike.Add(Application.StartupPath + "\\screenshots\\" + trrrr + "slide.jpg");
+                   slike.Add(Application.StartupPath + "/screenshots/" + trrrr + "slide.jpg");
                    this.Opacity = 100;
 
                 
@@ -1755,9 +1756,9 @@ namespace PowerPointExpress
                 // A number from 20000 to 1999999 names the file, e.g. Temp\384112.jpg.
                 String fajl = r.Next(20000, 2000000).ToString();
                 Image image = pictureBox1.Image;
-                if (Directory.Exists(Application.StartupPath + "\\Temp") == false)
+                if (Directory.Exists(Application.StartupPath + "/Temp") == false)
                 {
-                    Directory.CreateDirectory(Application.StartupPath + "\\Temp");
+                    Directory.CreateDirectory(Application.StartupPath + "/Temp");
                 }
 
                 System.Drawing.Imaging.ImageCodecInfo[] encoders = System.Drawing.Imaging.ImageCodecInfo.GetImageEncoders();
@@ -1780,7 +1781,7 @@ namespace PowerPointExpress
                 // the Encoder and the quality.
                 myEncoderParameters.Param[0] = new System.Drawing.Imaging.EncoderParameter(System.Drawing.Imaging.Encoder.Quality, 100L);
 
-                pictureBox1.Image.Save(Application.StartupPath + "\\Temp\\" + fajl.ToString() + ".jpg", jpegEncoder, myEncoderParameters);
+                pictureBox1.Image.Save(Application.StartupPath + "/Temp/" + fajl.ToString() + ".jpg", jpegEncoder, myEncoderParameters);
                 foreach (PictureBox p in panelEx1.Controls)
                 {
                     String selekchek = "";
@@ -1795,7 +1796,7 @@ namespace PowerPointExpress
                     }
                     if (selekchek == idSelektovano.ToString())
                     {
-                        p.ImageLocation = Application.StartupPath + "\\Temp\\" + fajl.ToString() + ".jpg";
+                        p.ImageLocation = Application.StartupPath + "/Temp/" + fajl.ToString() + ".jpg";
                     }
                 }
 
@@ -1991,13 +1992,13 @@ namespace PowerPointExpress
 
             int fajlime = r.Next(10000, 200000);
 
-            if (!Directory.Exists(Application.StartupPath + "\\Temp"))
+            if (!Directory.Exists(Application.StartupPath + "/Temp"))
             {
-                Directory.CreateDirectory(Application.StartupPath + "\\Temp");
+                Directory.CreateDirectory(Application.StartupPath + "/Temp");
             }
 
-            bmp.Save(Application.StartupPath + "\\Temp\\" + fajlime + "blank.jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
-            slike.Add(Application.StartupPath + "\\Temp\\" + fajlime + "blank.jpg");
+            bmp.Save(Application.StartupPath + "/Temp/" + fajlime + "blank.jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+            slike.Add(Application.StartupPath + "/Temp/" + fajlime + "blank.jpg");
             LeviMeni();
         }
 
@@ -2019,9 +2020,9 @@ namespace PowerPointExpress
                 Random r = new Random();
                 String fajl = r.Next(20000, 2000000).ToString();
 
-                if (Directory.Exists(Application.StartupPath + "\\Temp") == false)
+                if (Directory.Exists(Application.StartupPath + "/Temp") == false)
                 {
-                    Directory.CreateDirectory(Application.StartupPath + "\\Temp");
+                    Directory.CreateDirectory(Application.StartupPath + "/Temp");
                 }
 
                 System.Drawing.Imaging.ImageCodecInfo[] encoders = System.Drawing.Imaging.ImageCodecInfo.GetImageEncoders();
@@ -2044,7 +2045,7 @@ namespace PowerPointExpress
                 // the Encoder and the quality.
                 myEncoderParameters.Param[0] = new System.Drawing.Imaging.EncoderParameter(System.Drawing.Imaging.Encoder.Quality, 100L);
 
-                pictureBox1.Image.Save(Application.StartupPath + "\\Temp\\" + fajl.ToString() + ".jpg", jpegEncoder, myEncoderParameters);
+                pictureBox1.Image.Save(Application.StartupPath + "/Temp/" + fajl.ToString() + ".jpg", jpegEncoder, myEncoderParameters);
 
                 foreach (PictureBox p in panelEx1.Controls)
                 {
@@ -2058,7 +2059,7 @@ namespace PowerPointExpress
                     }
                     if (selekchek == idSelektovano.ToString())
                     {
-                        p.ImageLocation = Application.StartupPath + "\\Temp\\" + fajl.ToString() + ".jpg";
+                        p.ImageLocation = Application.StartupPath + "/Temp/" + fajl.ToString() + ".jpg";
                     }
                 }
 
@@ -2137,9 +2138,9 @@ namespace PowerPointExpress
                 Random r = new Random();
                 String fajl = r.Next(20000, 2000000).ToString();
 
-                if (Directory.Exists(Application.StartupPath + "\\Temp") == false)
+                if (Directory.Exists(Application.StartupPath + "/Temp") == false)
                 {
-                    Directory.CreateDirectory(Application.StartupPath + "\\Temp");
+                    Directory.CreateDirectory(Application.StartupPath + "/Temp");
                 }
 
                 System.Drawing.Imaging.ImageCodecInfo[] encoders = System.Drawing.Imaging.ImageCodecInfo.GetImageEncoders();
@@ -2163,7 +2164,7 @@ namespace PowerPointExpress
 
                 // Save the bitmap as a JPG file with quality level 100.
 
-                pictureBox1.Image.Save(Application.StartupPath + "\\Temp\\" + fajl.ToString() + ".jpg", jpegEncoder, myEncoderParameters);
+                pictureBox1.Image.Save(Application.StartupPath + "/Temp/" + fajl.ToString() + ".jpg", jpegEncoder, myEncoderParameters);
 
 
                 foreach (PictureBox p in panelEx1.Controls)
@@ -2178,7 +2179,7 @@ namespace PowerPointExpress
                     }
                     if (selekchek == idSelektovano.ToString())
                     {
-                        p.ImageLocation = Application.StartupPath + "\\Temp\\" + fajl.ToString() + ".jpg";
+                        p.ImageLocation = Application.StartupPath + "/Temp/" + fajl.ToString() + ".jpg";
                     }
                 }
                 // The rotated picture becomes the base for later captions.
@@ -2224,9 +2225,9 @@ namespace PowerPointExpress
                 Random r = new Random();
                 String fajl = r.Next(20000, 2000000).ToString();
 
-                if (Directory.Exists(Application.StartupPath + "\\Temp") == false)
+                if (Directory.Exists(Application.StartupPath + "/Temp") == false)
                 {
-                    Directory.CreateDirectory(Application.StartupPath + "\\Temp");
+                    Directory.CreateDirectory(Application.StartupPath + "/Temp");
                 }
 
                 System.Drawing.Imaging.ImageCodecInfo[] encoders = System.Drawing.Imaging.ImageCodecInfo.GetImageEncoders();
@@ -2250,7 +2251,7 @@ namespace PowerPointExpress
 
                 // Save the bitmap as a JPG file with quality level 100.
 
-                pictureBox1.Image.Save(Application.StartupPath + "\\Temp\\" + fajl.ToString() + ".jpg", jpegEncoder, myEncoderParameters);
+                pictureBox1.Image.Save(Application.StartupPath + "/Temp/" + fajl.ToString() + ".jpg", jpegEncoder, myEncoderParameters);
 
 
                 foreach (PictureBox p in panelEx1.Controls)
@@ -2265,7 +2266,7 @@ namespace PowerPointExpress
                     }
                     if (selekchek == idSelektovano.ToString())
                     {
-                        p.ImageLocation = Application.StartupPath + "\\Temp\\" + fajl.ToString() + ".jpg";
+                        p.ImageLocation = Application.StartupPath + "/Temp/" + fajl.ToString() + ".jpg";
                     }
                 }
                 // The rotated picture becomes the base for later captions.
