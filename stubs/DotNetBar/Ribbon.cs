@@ -35,7 +35,7 @@ namespace DevComponents.DotNetBar
             row.Controls.Add(file);
             foreach (var c in new Control[] { row, tabRow, tab, file }) Util.Fwd(c);
             file.ContextMenuStrip = menu;
-            menu.Opening += (s, e) => BuildMenu();
+            menu.Opening += (s, e) => { if (menu.Items.Count == 0) BuildMenu(); };
             file.Click += (s, e) => { start?.RaiseClick(); menu.Show(file, new Point(0, file.Height)); };
             Items.Added = it =>
             {

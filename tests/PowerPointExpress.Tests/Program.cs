@@ -1,5 +1,5 @@
 using System;
-using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 namespace PowerPointExpress.Tests
@@ -24,7 +24,15 @@ namespace PowerPointExpress.Tests
                 }
                 return 0;
             }
-            return Xunit.Runner.InProc.SystemConsole.ConsoleRunner.Run(args).GetAwaiter().GetResult();
+            int failed = Xunit.Runner.InProc.SystemConsole.ConsoleRunner.Run(args).GetAwaiter().GetResult();
+            // Mono's shutdown at times aborts on the threads that ran the forms; the results are
+            // all out by now, so the process ends at once.
+            Console.Out.Flush();
+            _exit(failed);
+            return failed;
         }
+
+        [DllImport("libc")]
+        static extern void _exit(int status);
     }
 }

@@ -48,6 +48,22 @@ namespace PowerPointExpress.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Clicks a control with the mouse, as a thumbnail or a picture is clicked.</summary>
+        public static void Press(Control control)
+        {
+            control.GetType().GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        /// <summary>Drops a file on a control of the form, as from a file manager.</summary>
+        public static void Drop(Form1 form, string control, string file)
+        {
+            var data = new DataObject(DataFormats.FileDrop, new[] { file });
+            var drop = new DragEventArgs(data, 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move);
+            typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Control>(form, control), new object[] { drop });
+            Application.DoEvents();
+        }
+
         /// <summary>
         /// Runs the action; each modal form that opens meanwhile gets the next answer, in order.
         /// </summary>
@@ -86,9 +102,15 @@ namespace PowerPointExpress.Tests
         {
             return dialog =>
             {
-                All<ComboBox>(dialog).First(c => c.Text == "").Text = path;
+                NameBox(dialog).Text = path;
                 All<Button>(dialog).First(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open").PerformClick();
             };
+        }
+
+        /// <summary>The file dialog's editable file-name box.</summary>
+        public static ComboBox NameBox(Form dialog)
+        {
+            return All<ComboBox>(dialog).First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
         }
 
         public static IEnumerable<T> All<T>(Control parent) where T : Control
@@ -104,6 +126,12 @@ namespace PowerPointExpress.Tests
                     yield return inner;
                 }
             }
+        }
+
+        /// <summary>Adds pictures with Add Images, answering its file dialog.</summary>
+        public static void Add(Form1 form, params string[] pictures)
+        {
+            Answering(() => Click(form, "buttonItem14"), FileName(string.Join(" ", pictures.Select(p => "\"" + p + "\""))));
         }
 
         public static List<PictureBox> Boxes(Form1 form)
