@@ -513,7 +513,10 @@ namespace PowerPointExpress
                     app.Quit();
 
                 }
-                // POWERPNT processes are ended even when the open dialog was cancelled.
+                // POWERPNT processes are ended even when the open dialog was cancelled; a process
+                // that exits meanwhile throws on ProcessName, and the catch moves on.
+                try
+                {
                 Process[] workers = Process.GetProcesses();
                 foreach (Process worker in workers)
                 {
@@ -522,6 +525,10 @@ namespace PowerPointExpress
 
                         worker.Kill();
                     }
+                }
+                }
+                catch
+                {
                 }
                 LeviMeni();
 
@@ -1326,7 +1333,10 @@ namespace PowerPointExpress
 
                     panelEx1.Refresh();
                 }
-                // Every process named WINWORD is ended, including Word windows not opened here.
+                // Every process named WINWORD is ended, including Word windows not opened here; a
+                // process that exits meanwhile throws on ProcessName, and the catch moves on.
+                try
+                {
                 Process[] workers = Process.GetProcesses();
                 foreach (Process worker in workers)
                 {
@@ -1334,6 +1344,10 @@ namespace PowerPointExpress
                     {
                         worker.Kill();
                     }
+                }
+                }
+                catch
+                {
                 }
                 LeviMeni();
             }

@@ -40,6 +40,7 @@ namespace PowerPointExpress.Tests
             Ui.Add(form, Pictures(Color.Red, Color.Blue));
             Ui.Press(Ui.Boxes(form)[1]);
             Assert.Same(Ui.Boxes(form)[1].Image, Preview(form).Image);
+            Assert.Equal(64, Preview(form).Image.Width);
             Assert.Equal(new[] { BorderStyle.None, BorderStyle.Fixed3D }, Ui.Boxes(form).Select(p => p.BorderStyle).ToArray());
         }
 

@@ -132,6 +132,17 @@ namespace PowerPointExpress.Tests
         public static void Add(Form1 form, params string[] pictures)
         {
             Answering(() => Click(form, "buttonItem14"), FileName(string.Join(" ", pictures.Select(p => "\"" + p + "\""))));
+            Loaded(Boxes(form).ToArray());
+        }
+
+        /// <summary>Waits until the pictures have loaded their files (Mono loads them in the background).</summary>
+        public static void Loaded(params PictureBox[] boxes)
+        {
+            for (int i = 0; i < 100 && boxes.Any(b => b.Image == null || b.Image == b.InitialImage); i++)
+            {
+                System.Threading.Thread.Sleep(20);
+                Application.DoEvents();
+            }
         }
 
         public static List<PictureBox> Boxes(Form1 form)
