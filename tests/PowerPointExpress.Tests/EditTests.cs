@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -46,7 +45,7 @@ namespace PowerPointExpress.Tests
             Ui.Answering(() => Ui.Press(Ui.Get<PictureBox>(form, "pictureBox3")), ChooseRed);
             Ui.Get<ComboBox>(form, "comboSize").SelectedIndex = 6;
             PictureBox picker = Ui.Get<PictureBox>(form, "pictureBox4");
-            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(picker, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 60, 56, 0) });
+            Ui.Raise(picker, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 60, 56, 0));
             Assert.Equal(0, Marked(Preview.Image, new Rectangle(0, 0, 300, 200)));
             Assert.True(Marked(Preview.Image, new Rectangle(360, 280, 240, 80)) > 500);
             Ui.Click(form, "buttonX6");

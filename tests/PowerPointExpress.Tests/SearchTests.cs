@@ -1,9 +1,7 @@
 using System;
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -11,18 +9,12 @@ namespace PowerPointExpress.Tests
 {
     public class SearchTests
     {
-        static void Until(Func<bool> done)
-        {
-            var watch = Stopwatch.StartNew();
-            while (!done() && watch.ElapsedMilliseconds < 10000) Application.DoEvents();
-        }
-
         /// <summary>Types the query into the ribbon's search box and presses Enter there.</summary>
         static void Search(Form1 form, string query)
         {
             var item = Ui.Get<DevComponents.DotNetBar.TextBoxItem>(form, "btnAbout");
             item.Text = query;
-            typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Ui.Get<TextBox>(item, "Box"), new object[] { new KeyPressEventArgs((char)Keys.Enter) });
+            Ui.Raise(Ui.Get<TextBox>(item, "Box"), "OnKeyPress", new KeyPressEventArgs((char)Keys.Enter));
         }
 
         [Fact]
@@ -43,20 +35,20 @@ namespace PowerPointExpress.Tests
             Control results = Ui.Get<Control>(form, "panelEx2");
 
             Search(form, "cat");
-            Until(() => results.Controls.Count == 2);
+            Ui.Until(() => results.Controls.Count == 2);
             var found = results.Controls.Cast<PictureBox>().ToList();
             Assert.Equal(new[] { "cat1.jpg", "cat2.png" }, found.Select(p => Path.GetFileName(p.ImageLocation)));
 
             Ui.Press(found[0]);
             Assert.Equal(found[0].ImageLocation, Ui.Get<PictureBox>(form, "pictureBox2").ImageLocation);
 
-            Ui.Answering(() => { Ui.Click(form, "buttonX5"); Until(() => Ui.Strip(form).Count == 1); }, Ui.Ok);
+            Ui.Answering(() => { Ui.Click(form, "buttonX5"); Ui.Until(() => Ui.Strip(form).Count == 1); }, Ui.Ok);
             string slide = Ui.Strip(form).Single();
             Assert.StartsWith(Ui.Dir + "//Temp//", slide);
             Assert.Equal(File.ReadAllBytes(cat), File.ReadAllBytes(slide));
 
             Search(form, "zebra");
-            Until(() => results.Controls.Count == 0);
+            Ui.Until(() => results.Controls.Count == 0);
             Assert.Empty(results.Controls);
 
             Ui.Click(form, "buttonX4");

@@ -48,11 +48,17 @@ namespace PowerPointExpress.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Raises a control's event as the user's mouse or keyboard does, through its On... method.</summary>
+        public static void Raise(Control control, string method, EventArgs e)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+            Application.DoEvents();
+        }
+
         /// <summary>Clicks a control with the mouse, as a thumbnail or a picture is clicked.</summary>
         public static void Press(Control control)
         {
-            control.GetType().GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
-            Application.DoEvents();
+            Raise(control, "OnClick", EventArgs.Empty);
         }
 
         /// <summary>Drops a file on a control of the form, as from a file manager.</summary>
@@ -60,8 +66,7 @@ namespace PowerPointExpress.Tests
         {
             var data = new DataObject(DataFormats.FileDrop, new[] { file });
             var drop = new DragEventArgs(data, 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move);
-            typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Control>(form, control), new object[] { drop });
-            Application.DoEvents();
+            Raise(Get<Control>(form, control), "OnDragDrop", drop);
         }
 
         /// <summary>
@@ -138,9 +143,16 @@ namespace PowerPointExpress.Tests
         /// <summary>Waits until the pictures have loaded their files (Mono loads them in the background).</summary>
         public static void Loaded(params PictureBox[] boxes)
         {
-            for (int i = 0; i < 100 && boxes.Any(b => b.Image == null || b.Image == b.InitialImage); i++)
+            Until(() => boxes.All(b => b.Image != null && b.Image != b.InitialImage), 2000);
+        }
+
+        /// <summary>Lets the form work until the condition holds, for at most the given time.</summary>
+        public static void Until(Func<bool> done, int milliseconds = 10000)
+        {
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            while (!done() && watch.ElapsedMilliseconds < milliseconds)
             {
-                System.Threading.Thread.Sleep(20);
+                System.Threading.Thread.Sleep(10);
                 Application.DoEvents();
             }
         }
