@@ -605,9 +605,9 @@ namespace PowerPointExpress
         }
 
         /// <summary>
-        /// Moves the selected slide one place up by swapping the paths of the selected thumbnail
-        /// and the one before it in Controls; the boxes stay where they are and reload from the
-        /// swapped paths.
+        /// Moves the selected slide one place up by swapping the paths (and the original paths
+        /// kept in AccessibleName) of the selected thumbnail and the one before it in Controls;
+        /// the boxes stay where they are and reload from the swapped paths.
         /// </summary>
         private void buttonX2_Click(object sender, EventArgs e)
         {
@@ -629,6 +629,9 @@ namespace PowerPointExpress
 
                         ((PictureBox)panelEx1.Controls[checker]).ImageLocation = checker2;
                         ((PictureBox)panelEx1.Controls[checker - 1]).ImageLocation = checker1;
+                        String checker3 = ((PictureBox)panelEx1.Controls[checker]).AccessibleName;
+                        ((PictureBox)panelEx1.Controls[checker]).AccessibleName = ((PictureBox)panelEx1.Controls[checker - 1]).AccessibleName;
+                        ((PictureBox)panelEx1.Controls[checker - 1]).AccessibleName = checker3;
                         ((PictureBox)panelEx1.Controls[checker]).BorderStyle = System.Windows.Forms.BorderStyle.None;
                         ((PictureBox)panelEx1.Controls[checker - 1]).BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
                         gde = checker;
@@ -656,9 +659,10 @@ namespace PowerPointExpress
         }
 
         /// <summary>
-        /// Moves the selected slide one place down by swapping paths with the next thumbnail in
-        /// Controls. Example with five slides and the third selected: paths at indexes 2 and 3
-        /// swap, the border moves to 3, then the stamp moves to 3.
+        /// Moves the selected slide one place down by swapping paths, and the original paths kept
+        /// in AccessibleName, with the next thumbnail in Controls. Example with five slides and the
+        /// third selected: paths at indexes 2 and 3 swap, the border moves to 3, then the stamp
+        /// moves to 3.
         /// </summary>
         private void buttonX3_Click(object sender, EventArgs e)
         {
@@ -678,6 +682,9 @@ namespace PowerPointExpress
 
                         ((PictureBox)panelEx1.Controls[checker]).ImageLocation = checker2;
                         ((PictureBox)panelEx1.Controls[checker + 1]).ImageLocation = checker1;
+                        String checker3 = ((PictureBox)panelEx1.Controls[checker]).AccessibleName;
+                        ((PictureBox)panelEx1.Controls[checker]).AccessibleName = ((PictureBox)panelEx1.Controls[checker + 1]).AccessibleName;
+                        ((PictureBox)panelEx1.Controls[checker + 1]).AccessibleName = checker3;
                         ((PictureBox)panelEx1.Controls[checker]).BorderStyle = System.Windows.Forms.BorderStyle.None;
                         ((PictureBox)panelEx1.Controls[checker + 1]).BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
                         gde = checker;

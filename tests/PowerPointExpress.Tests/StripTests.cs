@@ -92,6 +92,21 @@ namespace PowerPointExpress.Tests
         }
 
         [Fact]
+        public void BackToOriginalAfterAMoveGivesTheMovedSlideItsOwnPicture()
+        {
+            string[] p = Pictures(Color.Red, Color.Green);
+            Form1 form = Ui.Start();
+            Ui.Add(form, p);
+            Ui.Press(Ui.Boxes(form)[0]);
+            Ui.Click(form, "buttonX3");
+            Ui.Click(form, "buttonX7");
+            Assert.Equal(new[] { p[1], p[0] }, Ui.Strip(form));
+            Ui.Click(form, "buttonX2");
+            Ui.Click(form, "buttonX7");
+            Assert.Equal(p, Ui.Strip(form));
+        }
+
+        [Fact]
         public void InsertNewSlideAddsAWhite800x600Slide()
         {
             Form1 form = Ui.Start();
