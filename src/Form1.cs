@@ -27,8 +27,8 @@ namespace PowerPointExpress
     public partial class Form1 : DevComponents.DotNetBar.Office2007RibbonForm
     {
         /// <summary>
-        /// Holds the thumbnails LeviMeni creates, one slot per value of linknbr; the array has 50
-        /// slots.
+        /// Holds the thumbnails LeviMeni creates, one slot per value of linknbr; the array starts
+        /// with 50 slots and LeviMeni grows it by 50 whenever it is full.
         /// </summary>
         PictureBox[] panelSlika = new PictureBox[50];
         /// <summary>
@@ -334,6 +334,7 @@ namespace PowerPointExpress
                     }
 
 
+                    if (linknbr == panelSlika.Length) { Array.Resize(ref panelSlika, linknbr + 50); }
                     panelSlika[linknbr] = new PictureBox();
                     // ImageLocation is the slide's path; saving, the slideshow and the export all
                     // read it from here.
@@ -430,14 +431,14 @@ namespace PowerPointExpress
                     if(sfl.FilterIndex == 1)
                     {
                     presentation.SaveAs(sfl.FileName,Microsoft.Office.Interop.PowerPoint.PpSaveAsFileType.ppSaveAsPresentation,Microsoft.Office.Core.MsoTriState.msoTriStateMixed);
-                    app.Quit();
                     presentation.Close();
+                    app.Quit();
                     }
                     else
                     {
                     presentation.SaveAs(sfl.FileName,Microsoft.Office.Interop.PowerPoint.PpSaveAsFileType.ppSaveAsOpenXMLPresentation,Microsoft.Office.Core.MsoTriState.msoTriStateMixed);
-                    app.Quit();
                     presentation.Close();
+                    app.Quit();
                     }
 
                 }
@@ -495,9 +496,9 @@ namespace PowerPointExpress
                     else { pres = presentations.Open(fd.FileName, Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoFalse); }
                     int numslides = pres.Slides.Count;
                     app.WindowState = Microsoft.Office.Interop.PowerPoint.PpWindowState.ppWindowMinimized;
+                    Random rnd = new Random();
                     for (int pageNbr = 0; pageNbr < numslides; pageNbr++)
                     {
-                        Random rnd = new Random();
                         // A number from 100 to 999 keeps exported names apart, e.g. slides.pptx
                         // becomes Temp\slides437.jpg; only ".pptx" is stripped, so old.ppt becomes
                         // old.ppt437.jpg.
@@ -733,7 +734,7 @@ namespace PowerPointExpress
             }
             // The query is whatever is typed in the ribbon's search text box.
             String querry = btnAbout.Text;
-            webBrowser1.Navigate("http://images.google.com/search?tbm=isch&hl=en&source=hp&biw=1305&bih=552&q=" + querry + "&tbs=isz:lt,islt:vga");
+            webBrowser1.Navigate("http://images.google.com/search?tbm=isch&hl=en&source=hp&biw=1305&bih=552&q=" + Uri.EscapeDataString(querry) + "&tbs=isz:lt,islt:vga");
         }
 
         /// <summary>
@@ -962,6 +963,8 @@ namespace PowerPointExpress
         {
 
             buttonX5.Enabled = true;
+            // A failed download adds nothing.
+            if (e.Error != null) { MessageBox.Show(e.Error.Message); return; }
             MessageBox.Show("Download completed!");
             // Cleared so only the new file is laid out.
             slike.Clear();
@@ -1209,9 +1212,9 @@ namespace PowerPointExpress
         {
             try
             {
-                if(Directory.Exists(Environment.SpecialFolder.Desktop.ToString().Substring(0, Environment.SpecialFolder.Desktop.ToString().Length - 7) + @"powerppx\"))
+                if(Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.Desktop).Substring(0, Environment.GetFolderPath(Environment.SpecialFolder.Desktop).Length - 7) + @"powerppx\"))
                 {
-                    Directory.Delete(Environment.SpecialFolder.Desktop.ToString().Substring(0, Environment.SpecialFolder.Desktop.ToString().Length - 7) + @"powerppx\", true);
+                    Directory.Delete(Environment.GetFolderPath(Environment.SpecialFolder.Desktop).Substring(0, Environment.GetFolderPath(Environment.SpecialFolder.Desktop).Length - 7) + @"powerppx\", true);
                 
                 }
                 // Creating the folder first makes the Delete call find it, and the final create
@@ -1485,9 +1488,9 @@ namespace PowerPointExpress
                 // below.
                 if (fb.ShowDialog() == DialogResult.OK)
                 {
+                    Random rnd = new Random();
                     for (int pageNbr = 0; pageNbr < numslides; pageNbr++)
                     {
-                        Random rnd = new Random();
                         int rnnum = rnd.Next(100, 1000);
 
                         Microsoft.Office.Interop.PowerPoint.Slide slide = pres.Slides[pageNbr + 1];
@@ -1501,8 +1504,8 @@ namespace PowerPointExpress
             }
             if (file[0].ToLower().EndsWith(".ppex"))
             {
-                // Yes writes the current strip to a chosen .ppex, with entries under their plain
-                // file names, and the dropped project is not opened; No clears the strip and
+                // Yes writes the current strip to a chosen .ppex, with entries named as buttonItem8
+                // names them, and the dropped project is not opened; No clears the strip and
                 // extracts the dropped project the same way Open project does.
                 if (panelEx1.Controls.Count > 0 && MessageBox.Show("Do you want to save changes before opening new project?", "Are you sure?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
@@ -1523,11 +1526,18 @@ namespace PowerPointExpress
                         ZipFile zipFile = new ZipFile(sfl.FileName);
                         // Start building the ZIP file.
                         zipFile.BeginUpdate();
+                        int counter = 0;
                         foreach (String str in slike)
                         {
+                            // As in buttonItem8: the position goes in front of each name, and
+                            // deleted files are skipped.
+                            counter++;
+                            if (File.Exists(str))
+                            {
                             String stvarnoime = Path.GetFileName(str);
                            
-                            zipFile.Add(str, stvarnoime);
+                            zipFile.Add(str, counter.ToString() + stvarnoime);
+                            }
                         }
                         zipFile.CommitUpdate();
                         zipFile.Close();
@@ -1927,11 +1937,10 @@ namespace PowerPointExpress
                 Graphics g = pictureBox4.CreateGraphics();
                 g.Clear(Color.FromArgb(239, 246, 253));
                 g.Clear(Color.Transparent);
-                // Both sides are ints, so the ratio is whole before it is stored. Example: a
-                // 1024x768 image and a 127x112 picker give 8 and 6, so a click at 50,40 puts the
-                // text at 400,240.
-                deljenjex = pictureBox1.Image.Width / pictureBox4.Width;
-                deljenjey = pictureBox1.Image.Height / pictureBox4.Height;
+                // Example: a 1024x768 image and a 127x112 picker give about 8.06 and 6.86, so a
+                // click at 50,40 puts the text at 403,274.
+                deljenjex = (float)pictureBox1.Image.Width / pictureBox4.Width;
+                deljenjey = (float)pictureBox1.Image.Height / pictureBox4.Height;
 
                 textpointx = e.X * deljenjex;
                 textpointy = e.Y * deljenjey;
@@ -2121,8 +2130,8 @@ namespace PowerPointExpress
         }
 
         /// <summary>
-        /// Turns the preview a quarter turn left: the image is drawn rotated onto a new bitmap of
-        /// the same size, that result is drawn back onto the preview image itself, then saved to
+        /// Turns the preview a quarter turn left: the image is drawn rotated onto a new bitmap with
+        /// width and height swapped, that bitmap becomes the preview image, then it is saved to
         /// Temp and the selected thumbnail repointed to it.
         /// </summary>
         private void buttonX10_Click(object sender, EventArgs e)
@@ -2132,28 +2141,23 @@ namespace PowerPointExpress
                 //rotate left 
                 Image img = pictureBox1.Image;
                 Graphics g1 = Graphics.FromImage(pictureBox1.Image);
-                Bitmap rotatedImg = new Bitmap(img.Width, img.Height);
+                Bitmap rotatedImg = new Bitmap(img.Height, img.Width);
                 Graphics g2 = Graphics.FromImage(rotatedImg);
 
-                // Moving to the centre, rotating and moving back turns the image about its middle,
-                // e.g. about 400,300 for an 800x600 image.
-                g2.TranslateTransform(img.Width / 2, img.Height / 2);
+                // Moving the image's middle to the new bitmap's middle and rotating about it, e.g.
+                // 400,300 of an 800x600 image to 300,400 of the 600x800 bitmap.
+                g2.TranslateTransform(img.Height / 2, img.Width / 2);
                 g2.RotateTransform(-90);
                 g2.TranslateTransform(-img.Width / 2, -img.Height / 2);
-                // Cleared to white so corners the rotated picture does not cover come out white.
+                // Cleared to white before the rotated picture is drawn over it.
                 g2.Clear(Color.White);
                 g2.DrawImage(img, 0, 0);
 
                 g2.Dispose();
 
-                // Drawing through g1 changes the preview's own bitmap, so the thumbnail's new file
-                // holds the rotated pixels.
-                g1.DrawImage(rotatedImg, 0, 0);
-
-                // Reassigning the image makes the PictureBox repaint with the changed pixels.
-                pictureBox1.Image = img;
-
-                rotatedImg.Dispose();
+                // The rotated bitmap becomes the preview image, so the thumbnail's new file holds
+                // the rotated pixels.
+                pictureBox1.Image = rotatedImg;
 
 
                 Random r = new Random();
@@ -2225,10 +2229,10 @@ namespace PowerPointExpress
                 //rotate right 
                 Image img = pictureBox1.Image;
                 Graphics g1 = Graphics.FromImage(pictureBox1.Image);
-                Bitmap rotatedImg = new Bitmap(img.Width, img.Height);
+                Bitmap rotatedImg = new Bitmap(img.Height, img.Width);
                 Graphics g2 = Graphics.FromImage(rotatedImg);
 
-                g2.TranslateTransform(img.Width / 2, img.Height / 2);
+                g2.TranslateTransform(img.Height / 2, img.Width / 2);
                 g2.RotateTransform(90);
                 g2.TranslateTransform(-img.Width / 2, -img.Height / 2);
                 g2.Clear(Color.White);
@@ -2236,11 +2240,7 @@ namespace PowerPointExpress
 
                 g2.Dispose();
 
-                g1.DrawImage(rotatedImg, 0, 0);
-
-                pictureBox1.Image = img;
-
-                rotatedImg.Dispose();
+                pictureBox1.Image = rotatedImg;
 
 
                 Random r = new Random();

@@ -30,16 +30,19 @@ namespace Microsoft.Office.Interop.PowerPoint
         public MsoTriState Visible { get; set; }
         public PpWindowState WindowState { get; set; }
         public Presentations Presentations { get; } = new Presentations();
-        public void Quit() { }
+        // After Quit the host is gone, and its presentations no longer answer.
+        public void Quit() { Presentations.Ended = true; }
     }
 
     public class Presentations
     {
-        public _Presentation Add(MsoTriState WithWindow) => new _Presentation();
+        internal bool Ended;
+
+        public _Presentation Add(MsoTriState WithWindow) => new _Presentation { Owner = this };
 
         public _Presentation Open(string FileName, MsoTriState ReadOnly, MsoTriState Untitled, MsoTriState WithWindow)
         {
-            var p = new _Presentation();
+            var p = new _Presentation { Owner = this };
             using (var z = ZipFile.OpenRead(FileName))
             {
                 var lines = ReadText(z.GetEntry("index.txt")).Split('\n');
@@ -69,6 +72,7 @@ namespace Microsoft.Office.Interop.PowerPoint
 
     public class _Presentation
     {
+        internal Presentations Owner;
         public Slides Slides { get; } = new Slides();
 
         public void SaveAs(string FileName, PpSaveAsFileType FileFormat, MsoTriState EmbedTrueTypeFonts)
@@ -88,7 +92,10 @@ namespace Microsoft.Office.Interop.PowerPoint
             }
         }
 
-        public void Close() { }
+        public void Close()
+        {
+            if (Owner.Ended) throw new System.Runtime.InteropServices.COMException("The RPC server is unavailable.");
+        }
     }
 
     public class Slides

@@ -69,11 +69,11 @@ namespace PowerPointExpress.Tests
         static string Halves(string folder)
         {
             string path = folder + "/halves.png";
-            using (var bitmap = new Bitmap(60, 60))
+            using (var bitmap = new Bitmap(80, 60))
             using (Graphics g = Graphics.FromImage(bitmap))
             {
                 g.Clear(Color.Blue);
-                g.FillRectangle(Brushes.Red, 0, 0, 30, 60);
+                g.FillRectangle(Brushes.Red, 0, 0, 40, 60);
                 bitmap.Save(path, System.Drawing.Imaging.ImageFormat.Png);
             }
             return path;
@@ -83,6 +83,7 @@ namespace PowerPointExpress.Tests
         {
             using (var bitmap = new Bitmap(path))
             {
+                Assert.Equal(80 * 60, bitmap.Width * bitmap.Height);
                 return bitmap.GetPixel(x, y);
             }
         }
@@ -103,13 +104,13 @@ namespace PowerPointExpress.Tests
             Ui.Loaded(slide);
             Ui.Press(slide);
             Ui.Click(form, "buttonX10");
-            Assert.True(At(slide.ImageLocation, 30, 50).R > 200 && At(slide.ImageLocation, 30, 10).B > 200);
+            Assert.True(At(slide.ImageLocation, 5, 70).R > 200 && At(slide.ImageLocation, 55, 10).B > 200);
 
             Ui.Click(form, "buttonX7");
             Ui.Loaded(slide);
             Ui.Press(slide);
             Ui.Click(form, "buttonX9");
-            Assert.True(At(slide.ImageLocation, 30, 10).R > 200 && At(slide.ImageLocation, 30, 50).B > 200);
+            Assert.True(At(slide.ImageLocation, 55, 10).R > 200 && At(slide.ImageLocation, 5, 70).B > 200);
         }
     }
 }

@@ -31,6 +31,8 @@ namespace PowerPointExpress.Tests
             Ui.Answering(() => Ui.Click(form, "buttonItem6"), Ui.FileName(pictures[0]));
             Assert.Equal(pictures.Concat(new[] { pictures[0] }), Ui.Strip(form));
             Assert.Equal(new[] { 8, 116, 224 }, Ui.Boxes(form).Select(p => p.Top));
+            Ui.Add(form, Enumerable.Repeat(pictures[1], 48).ToArray());
+            Assert.Equal(51, Ui.Strip(form).Count);
         }
 
         [Fact]
@@ -193,11 +195,16 @@ namespace PowerPointExpress.Tests
             Form1 form = Ui.Start();
             Ui.Drop(form, "panelEx1", p[0]);
             Assert.Equal(new[] { p[0] }, Ui.Strip(form));
+            Ui.Drop(form, "panelEx1", p[0]);
+            Ui.Drop(form, "panelEx1", Ui.Picture(folder, "gone.jpg", Color.Red));
+            File.Delete(folder + "/gone.jpg");
             using (var zip = new ZipFile())
             {
                 zip.AddFile(p[1], "").FileName = "1blue.jpg";
                 zip.Save(folder + "/dropped.ppex");
             }
+            Ui.Answering(() => Ui.Drop(form, "ribbonControl1", folder + "/dropped.ppex"), Ui.Yes, Ui.FileName(folder + "/saved.ppex"));
+            Assert.Equal(new[] { "10Red.jpg", "20Red.jpg" }, Entries(folder + "/saved.ppex"));
             Ui.Answering(() => Ui.Drop(form, "ribbonControl1", folder + "/dropped.ppex"), Ui.No);
             Assert.Equal(new[] { Ui.Dir + "/Temp/dropped/1blue.jpg" }, Ui.Strip(form));
         }
