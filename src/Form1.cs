@@ -2151,7 +2151,7 @@ namespace PowerPointExpress
                 g2.TranslateTransform(-img.Width / 2, -img.Height / 2);
                 // Cleared to white before the rotated picture is drawn over it.
                 g2.Clear(Color.White);
-                g2.DrawImage(img, 0, 0);
+                g2.DrawImage(img, 0, 0, img.Width, img.Height);
 
                 g2.Dispose();
 
@@ -2236,7 +2236,7 @@ namespace PowerPointExpress
                 g2.RotateTransform(90);
                 g2.TranslateTransform(-img.Width / 2, -img.Height / 2);
                 g2.Clear(Color.White);
-                g2.DrawImage(img, 0, 0);
+                g2.DrawImage(img, 0, 0, img.Width, img.Height);
 
                 g2.Dispose();
 
