@@ -1783,6 +1783,8 @@ namespace PowerPointExpress
         {
        
 
+                // With no slide in the preview there is nothing to save.
+                if (pictureBox1.Image == null) { MessageBox.Show("You didn't select image"); return; }
                 Random r = new Random();
                 // A number from 20000 to 1999999 names the file, e.g. Temp\384112.jpg.
                 String fajl = r.Next(20000, 2000000).ToString();

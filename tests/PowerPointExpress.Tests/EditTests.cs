@@ -39,6 +39,7 @@ namespace PowerPointExpress.Tests
         [Fact]
         public void CaptionIsDrawnWithItsSizeColourAndPointAndSavedToTheSlide()
         {
+            Ui.Answering(() => Ui.Click(form, "buttonX6"), Ui.Ok);
             SelectNewSlide();
             Ui.Get<TextBox>(form, "pisanje").Text = "WWWW";
             Assert.True(Marked(Preview.Image, new Rectangle(0, 0, 100, 40)) > 50);
