@@ -20,7 +20,7 @@ namespace PowerPointExpress
             this.ribbonControl1 = new DevComponents.DotNetBar.RibbonControl();
             this.ribbonPanel1 = new DevComponents.DotNetBar.RibbonPanel();
             this.ribbonBar2 = new DevComponents.DotNetBar.RibbonBar();
-            this.btnAbout = new DevComponents.DotNetBar.TextBoxItem();
+            this.textBoxSearch = new DevComponents.DotNetBar.TextBoxItem();
             this.buttonItem17 = new DevComponents.DotNetBar.ButtonItem();
             this.ribbonBar1 = new DevComponents.DotNetBar.RibbonBar();
             this.buttonItem11 = new DevComponents.DotNetBar.ButtonItem();
@@ -161,7 +161,7 @@ namespace PowerPointExpress
             this.ribbonBar2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.ribbonBar2.ContainerControlProcessDialogKey = true;
             this.ribbonBar2.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] {
-            this.btnAbout,
+            this.textBoxSearch,
             this.buttonItem17});
             this.ribbonBar2.Location = new System.Drawing.Point(529, 0);
             this.ribbonBar2.MaximumSize = new System.Drawing.Size(255, 93);
@@ -178,14 +178,14 @@ namespace PowerPointExpress
             this.ribbonBar2.DragEnter += new System.Windows.Forms.DragEventHandler(this.ribbonControl1_DragEnter);
             this.ribbonBar2.DragDrop += new System.Windows.Forms.DragEventHandler(this.ribbonControl1_DragDrop);
             // 
-            // btnAbout
+            // textBoxSearch
             // 
-            this.btnAbout.ItemAlignment = DevComponents.DotNetBar.eItemAlignment.Center;
-            this.btnAbout.Name = "btnAbout";
-            this.btnAbout.Stretch = true;
-            this.btnAbout.TextBoxWidth = 160;
-            this.btnAbout.WatermarkColor = System.Drawing.SystemColors.GrayText;
-            this.btnAbout.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxItem1_KeyPress);
+            this.textBoxSearch.ItemAlignment = DevComponents.DotNetBar.eItemAlignment.Center;
+            this.textBoxSearch.Name = "textBoxSearch";
+            this.textBoxSearch.Stretch = true;
+            this.textBoxSearch.TextBoxWidth = 160;
+            this.textBoxSearch.WatermarkColor = System.Drawing.SystemColors.GrayText;
+            this.textBoxSearch.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxSearch_KeyPress);
             // 
             // buttonItem17
             // 
@@ -413,7 +413,7 @@ namespace PowerPointExpress
             this.buttonItem20.Name = "buttonItem20";
             this.buttonItem20.SubItemsExpandWidth = 24;
             this.buttonItem20.Text = "Insert new slide";
-            this.buttonItem20.Click += new System.EventHandler(this.buttonItem20_Click_1);
+            this.buttonItem20.Click += new System.EventHandler(this.buttonItem20_Click);
             // 
             // buttonItem4
             // 
@@ -492,7 +492,7 @@ namespace PowerPointExpress
             this.btnSettings.ImageFixedSize = new System.Drawing.Size(16, 16);
             this.btnSettings.Name = "btnSettings";
             this.btnSettings.Text = "Settings";
-            this.btnSettings.Click += new System.EventHandler(this.buttonItem20_Click);
+            this.btnSettings.Click += new System.EventHandler(this.btnSettings_Click);
             // 
             // btnEnglish
             // 
@@ -500,7 +500,7 @@ namespace PowerPointExpress
             this.btnEnglish.ImageFixedSize = new System.Drawing.Size(16, 16);
             this.btnEnglish.Name = "btnEnglish";
             this.btnEnglish.Text = "English";
-            this.btnEnglish.Click += new System.EventHandler(this.buttonItem22_Click);
+            this.btnEnglish.Click += new System.EventHandler(this.btnEnglish_Click);
             // 
             // btnSerbian
             // 
@@ -508,7 +508,7 @@ namespace PowerPointExpress
             this.btnSerbian.ImageFixedSize = new System.Drawing.Size(16, 16);
             this.btnSerbian.Name = "btnSerbian";
             this.btnSerbian.Text = "Serbian";
-            this.btnSerbian.Click += new System.EventHandler(this.buttonItem21_Click);
+            this.btnSerbian.Click += new System.EventHandler(this.btnSerbian_Click);
             // 
             // qatCustomizeItem1
             // 
@@ -976,7 +976,7 @@ namespace PowerPointExpress
         private DevComponents.DotNetBar.ButtonX buttonX2;
         private DevComponents.DotNetBar.ButtonX buttonX3;
         private DevComponents.DotNetBar.RibbonBar ribbonBar2;
-        private DevComponents.DotNetBar.TextBoxItem btnAbout;
+        private DevComponents.DotNetBar.TextBoxItem textBoxSearch;
         private DevComponents.DotNetBar.ButtonItem buttonItem17;
         private DevComponents.DotNetBar.PanelEx panelEx2;
         private DevComponents.DotNetBar.ButtonX buttonX4;

@@ -217,7 +217,7 @@ namespace PowerPointExpress
             }
             if (settings[0] == "Serbian")
             {
-                // Raising the click runs buttonItem21_Click, which swaps every caption to Serbian.
+                // Raising the click runs btnSerbian_Click, which swaps every caption to Serbian.
                 btnSerbian.RaiseClick();
             }
             if (settings[1] == "Windows7")
@@ -733,7 +733,7 @@ namespace PowerPointExpress
                 panelEx3.Visible = false;
             }
             // The query is whatever is typed in the ribbon's search text box.
-            String querry = btnAbout.Text;
+            String querry = textBoxSearch.Text;
             webBrowser1.Navigate("http://images.google.com/search?tbm=isch&hl=en&source=hp&biw=1305&bih=552&q=" + Uri.EscapeDataString(querry) + "&tbs=isz:lt,islt:vga");
         }
 
@@ -1590,7 +1590,7 @@ namespace PowerPointExpress
         /// <summary>
         /// Sets every caption to English; runs from the English quick-access button.
         /// </summary>
-        private void buttonItem22_Click(object sender, EventArgs e)
+        private void btnEnglish_Click(object sender, EventArgs e)
         {
             ribbonBar2.Text = "Google Image Search";
             buttonItem11.Text = "New";
@@ -1632,7 +1632,7 @@ namespace PowerPointExpress
         /// Sets every caption to Serbian; runs from the Serbian quick-access button and at load
         /// when settings.dat says so.
         /// </summary>
-        private void buttonItem21_Click(object sender, EventArgs e)
+        private void btnSerbian_Click(object sender, EventArgs e)
         {
             ribbonBar2.Text = "Google Pretraga Slika";
             buttonItem11.Text = "Nova";
@@ -1671,11 +1671,10 @@ namespace PowerPointExpress
         }
 
         /// <summary>
-        /// Wired to btnSettings, not to buttonItem20, whose click goes to buttonItem20_Click_1 and
-        /// inserts a blank slide. Settings gets this form, whose public members include
+        /// Opens the Settings dialog. Settings gets this form, whose public members include
         /// googleDownloadPath, styleManager1 and the language buttons.
         /// </summary>
-        private void buttonItem20_Click(object sender, EventArgs e)
+        private void btnSettings_Click(object sender, EventArgs e)
         {
             Settings f = new Settings(this);
             f.ShowDialog();
@@ -1999,7 +1998,7 @@ namespace PowerPointExpress
            
         }
 
-        private void textBoxItem1_KeyPress(object sender, KeyPressEventArgs e)
+        private void textBoxSearch_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter in the search box runs the search as if its button were clicked.
             if (e.KeyChar == (char)Keys.Enter)
@@ -2012,7 +2011,7 @@ namespace PowerPointExpress
         /// Adds a white 800x600 JPEG slide saved in Temp as &lt;random 10000..199999&gt;blank.jpg;
         /// Temp is created first if it is missing.
         /// </summary>
-        private void buttonItem20_Click_1(object sender, EventArgs e)
+        private void buttonItem20_Click(object sender, EventArgs e)
         {
             slike.Clear();
             Rectangle ImageSize = new Rectangle(0, 0, 800, 600);

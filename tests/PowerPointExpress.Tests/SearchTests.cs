@@ -12,7 +12,7 @@ namespace PowerPointExpress.Tests
         /// <summary>Types the query into the ribbon's search box and presses Enter there.</summary>
         static void Search(Form1 form, string query)
         {
-            var item = Ui.Get<DevComponents.DotNetBar.TextBoxItem>(form, "btnAbout");
+            var item = Ui.Get<DevComponents.DotNetBar.TextBoxItem>(form, "textBoxSearch");
             item.Text = query;
             Ui.Raise(Ui.Get<TextBox>(item, "Box"), "OnKeyPress", new KeyPressEventArgs((char)Keys.Enter));
         }
