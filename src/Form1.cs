@@ -159,7 +159,7 @@ namespace PowerPointExpress
 
                             // Extraction folder is Temp\<name without .ppex>\, e.g. deck.ppex goes
                             // to <startup>\Temp\deck\; the five characters removed are ".ppex".
-                            String dir = Application.StartupPath + "/Temp/" + Path.GetFileName(fileName).Substring(0, Path.GetFileName(fileName).Length - 5).ToString() + "/";
+                            String dir = Application.StartupPath + "/Temp/" + Path.GetFileName(fileName).Substring(0, Path.GetFileName(fileName).Length - 5) + "/";
                             DirectoryInfo di = Directory.CreateDirectory(dir);
                             // Marks the extraction folder hidden.
                             di.Attributes = FileAttributes.Hidden | FileAttributes.Directory;
@@ -906,9 +906,9 @@ namespace PowerPointExpress
                     // Nothing starts if the save dialog is cancelled.
                     if (googleDownloadPath)
                     {
-                        string fiaklen = Path.GetFileName(pictureBox2.ImageLocation);
+                        string fajlime = Path.GetFileName(pictureBox2.ImageLocation);
                         SaveFileDialog sfd = new SaveFileDialog();
-                        sfd.FileName = fiaklen;
+                        sfd.FileName = fajlime;
                         if (sfd.ShowDialog() == DialogResult.OK)
                         {
 
@@ -929,12 +929,12 @@ namespace PowerPointExpress
                     {
                         // Without a dialog the file keeps the last segment of the address as its
                         // name inside Temp.
-                        string fiaklen = Path.GetFileName(pictureBox2.ImageLocation);
+                        string fajlime = Path.GetFileName(pictureBox2.ImageLocation);
                          System.Net.WebClient client = new System.Net.WebClient();
                     client.DownloadFileCompleted += new AsyncCompletedEventHandler(CompletedGoogleDownload);
                     client.DownloadProgressChanged += new System.Net.DownloadProgressChangedEventHandler(ProgressGoogleDownlaod);
-                    client.DownloadFileAsync(new Uri(pictureBox2.ImageLocation), Application.StartupPath + "//Temp//" + fiaklen);
-                    GoogleDownloadedFileName = Application.StartupPath + "//Temp//" + fiaklen;
+                    client.DownloadFileAsync(new Uri(pictureBox2.ImageLocation), Application.StartupPath + "//Temp//" + fajlime);
+                    GoogleDownloadedFileName = Application.StartupPath + "//Temp//" + fajlime;
                     buttonX5.Enabled = false;
                     }
 
@@ -1104,7 +1104,7 @@ namespace PowerPointExpress
 
                     // SafeFileName minus its last five characters (".ppex") names the extraction
                     // folder under Temp.
-                    String dir = Application.StartupPath + "/Temp/" + ofd.SafeFileName.Substring(0, ofd.SafeFileName.Length - 5).ToString() + "/";
+                    String dir = Application.StartupPath + "/Temp/" + ofd.SafeFileName.Substring(0, ofd.SafeFileName.Length - 5) + "/";
                     DirectoryInfo di = Directory.CreateDirectory(dir);
                     di.Attributes = FileAttributes.Hidden | FileAttributes.Directory;
                     foreach (Ionic.Zip.ZipEntry Entry in Archive)
@@ -1277,7 +1277,7 @@ namespace PowerPointExpress
                     object fileName = fd.FileName;
                     object missing = System.Reflection.Missing.Value;
 
-                    Word.Document oWordDoc = (Word.Document)oWord.Documents.Open(
+                    Word.Document oWordDoc = oWord.Documents.Open(
                        ref fileName, ref missing, ref readOnly,
                        ref missing, ref missing, ref missing,
                        ref missing, ref missing, ref missing,
@@ -1287,8 +1287,6 @@ namespace PowerPointExpress
                     // where its plain-text form is read next.
                     oWordDoc.ActiveWindow.Selection.WholeStory();
                     oWordDoc.ActiveWindow.Selection.CopyAsPicture();
-
-                    FolderBrowserDialog fb = new FolderBrowserDialog();
 
                     IDataObject data = Clipboard.GetDataObject();
                     // Asks for the Text format with conversion allowed, so plain text is read from
@@ -1300,7 +1298,6 @@ namespace PowerPointExpress
                     // Number of full 768-pixel slices; e.g. a 2000-pixel-high bitmap gives 2
                     // slices covering rows 0 to 1535.
                     Int32 koliko = (imgotpresli.Height / 768);
-                    Int32 gornja = 768;
                     Int32 donja = 0;
                     Random r = new Random();
                     for (int q = 0; q < koliko; q++)
@@ -1314,7 +1311,6 @@ namespace PowerPointExpress
                         string sacuvaj768 = Application.StartupPath + "/Temp/" + fd.SafeFileName.Replace(".docx", "") + random768 + ".jpg";
                         imgSource768.Save(sacuvaj768, System.Drawing.Imaging.ImageFormat.Jpeg);
                         slike.Add(sacuvaj768);
-                        gornja = gornja + 768;
                         donja = donja + 768;
 
 
@@ -1436,7 +1432,7 @@ namespace PowerPointExpress
             objGraphics.DrawString(sImageText, objFont, new SolidBrush(Color.FromArgb(102, 102, 102)), 0,0);
             objGraphics.Flush();
 
-            return (objBmpImage);
+            return objBmpImage;
         }
 
 
@@ -1469,7 +1465,7 @@ namespace PowerPointExpress
             string[] file = (string[])e.Data.GetData(DataFormats.FileDrop);
             if (file[0].ToLower().EndsWith(".jpg") || file[0].ToLower().EndsWith(".bmp") || file[0].ToLower().EndsWith(".jpeg") || file[0].ToLower().EndsWith(".png") || file[0].ToLower().EndsWith(".tif") || file[0].ToLower().EndsWith(".gif"))
             {
-                slike.Add(file[0].ToString());
+                slike.Add(file[0]);
             }
             // Unlike the ribbon import, slides exported here are PNGs and go to the chosen folder
             // rather than Temp.
@@ -1559,7 +1555,7 @@ namespace PowerPointExpress
                         using (Ionic.Zip.ZipFile Archive = Ionic.Zip.ZipFile.Read(file[0]))
                         {
 
-                            String dir = Application.StartupPath + "/Temp/" + Path.GetFileName(file[0]).Substring(0, Path.GetFileName(file[0]).Length - 5).ToString() + "/";
+                            String dir = Application.StartupPath + "/Temp/" + Path.GetFileName(file[0]).Substring(0, Path.GetFileName(file[0]).Length - 5) + "/";
                             DirectoryInfo di = Directory.CreateDirectory(dir);
                             di.Attributes = FileAttributes.Hidden | FileAttributes.Directory;
                             foreach (Ionic.Zip.ZipEntry Entry in Archive)
@@ -1699,8 +1695,8 @@ namespace PowerPointExpress
         private void buttonItem23_Click(object sender, EventArgs e)
         {
             this.Opacity = 0;
-            Random rnnum = new Random();
-            String trrrr = rnnum.Next(1000, 4000000).ToString();
+            Random r = new Random();
+            String fajlime = r.Next(1000, 4000000).ToString();
             // Bounds of the screen containing point 0,0, which is the primary screen.
             System.Drawing.Rectangle bnds = System.Windows.Forms.Screen.GetBounds(System.Drawing.Point.Empty);
             using (System.Drawing.Bitmap capture = new System.Drawing.Bitmap(bnds.Width, bnds.Height))
@@ -1741,9 +1737,9 @@ namespace PowerPointExpress
 
                    // Requires a screenshots folder beside the executable; if saving fails the
                    // catch restores the form and no screenshot path is queued.
-                   capture.Save(Application.StartupPath + "/screenshots/" + trrrr + "slide.jpg", jpegEncoder, myEncoderParameters);
+                   capture.Save(Application.StartupPath + "/screenshots/" + fajlime + "slide.jpg", jpegEncoder, myEncoderParameters);
                    slike.Clear();
-                   slike.Add(Application.StartupPath + "/screenshots/" + trrrr + "slide.jpg");
+                   slike.Add(Application.StartupPath + "/screenshots/" + fajlime + "slide.jpg");
                    this.Opacity = 100;
 
                 
@@ -1787,7 +1783,6 @@ namespace PowerPointExpress
                 Random r = new Random();
                 // A number from 20000 to 1999999 names the file, e.g. Temp\384112.jpg.
                 String fajl = r.Next(20000, 2000000).ToString();
-                Image image = pictureBox1.Image;
                 if (Directory.Exists(Application.StartupPath + "/Temp") == false)
                 {
                     Directory.CreateDirectory(Application.StartupPath + "/Temp");
@@ -1813,7 +1808,7 @@ namespace PowerPointExpress
                 // the Encoder and the quality.
                 myEncoderParameters.Param[0] = new System.Drawing.Imaging.EncoderParameter(System.Drawing.Imaging.Encoder.Quality, 100L);
 
-                pictureBox1.Image.Save(Application.StartupPath + "/Temp/" + fajl.ToString() + ".jpg", jpegEncoder, myEncoderParameters);
+                pictureBox1.Image.Save(Application.StartupPath + "/Temp/" + fajl + ".jpg", jpegEncoder, myEncoderParameters);
                 foreach (PictureBox p in panelEx1.Controls)
                 {
                     String selekchek = "";
@@ -1828,7 +1823,7 @@ namespace PowerPointExpress
                     }
                     if (selekchek == idSelektovano.ToString())
                     {
-                        p.ImageLocation = Application.StartupPath + "/Temp/" + fajl.ToString() + ".jpg";
+                        p.ImageLocation = Application.StartupPath + "/Temp/" + fajl + ".jpg";
                     }
                 }
 
@@ -1946,7 +1941,6 @@ namespace PowerPointExpress
                 textpointx = e.X * deljenjex;
                 textpointy = e.Y * deljenjey;
 
-                Rectangle r = new Rectangle(0, 0, pictureBox4.Width, pictureBox4.Height);
                 // The dot is drawn straight onto the control surface, so it disappears the next
                 // time the picker repaints.
                 g.DrawEllipse(System.Drawing.Pens.Red, e.X, e.Y, 3, 3);
@@ -2014,7 +2008,6 @@ namespace PowerPointExpress
         private void buttonItem20_Click(object sender, EventArgs e)
         {
             slike.Clear();
-            Rectangle ImageSize = new Rectangle(0, 0, 800, 600);
             Bitmap bmp = new Bitmap(800, 600);
             Graphics g = Graphics.FromImage(bmp);
             g.Clear(Color.White);
@@ -2076,7 +2069,7 @@ namespace PowerPointExpress
                 // the Encoder and the quality.
                 myEncoderParameters.Param[0] = new System.Drawing.Imaging.EncoderParameter(System.Drawing.Imaging.Encoder.Quality, 100L);
 
-                pictureBox1.Image.Save(Application.StartupPath + "/Temp/" + fajl.ToString() + ".jpg", jpegEncoder, myEncoderParameters);
+                pictureBox1.Image.Save(Application.StartupPath + "/Temp/" + fajl + ".jpg", jpegEncoder, myEncoderParameters);
 
                 foreach (PictureBox p in panelEx1.Controls)
                 {
@@ -2090,7 +2083,7 @@ namespace PowerPointExpress
                     }
                     if (selekchek == idSelektovano.ToString())
                     {
-                        p.ImageLocation = Application.StartupPath + "/Temp/" + fajl.ToString() + ".jpg";
+                        p.ImageLocation = Application.StartupPath + "/Temp/" + fajl + ".jpg";
                     }
                 }
 
@@ -2124,7 +2117,7 @@ namespace PowerPointExpress
                 for (int x = 0; x < Bmp.Width; x++)
                 {
                     c = Bmp.GetPixel(x, y);
-                    rgb = (int)((c.R + c.G + c.B) / 3);
+                    rgb = (c.R + c.G + c.B) / 3;
                     Bmp.SetPixel(x, y, Color.FromArgb(rgb, rgb, rgb));
                 }
             return Bmp;
@@ -2190,7 +2183,7 @@ namespace PowerPointExpress
 
                 // Save the bitmap as a JPG file with quality level 100.
 
-                pictureBox1.Image.Save(Application.StartupPath + "/Temp/" + fajl.ToString() + ".jpg", jpegEncoder, myEncoderParameters);
+                pictureBox1.Image.Save(Application.StartupPath + "/Temp/" + fajl + ".jpg", jpegEncoder, myEncoderParameters);
 
 
                 foreach (PictureBox p in panelEx1.Controls)
@@ -2205,7 +2198,7 @@ namespace PowerPointExpress
                     }
                     if (selekchek == idSelektovano.ToString())
                     {
-                        p.ImageLocation = Application.StartupPath + "/Temp/" + fajl.ToString() + ".jpg";
+                        p.ImageLocation = Application.StartupPath + "/Temp/" + fajl + ".jpg";
                     }
                 }
                 // The rotated picture becomes the base for later captions.
@@ -2273,7 +2266,7 @@ namespace PowerPointExpress
 
                 // Save the bitmap as a JPG file with quality level 100.
 
-                pictureBox1.Image.Save(Application.StartupPath + "/Temp/" + fajl.ToString() + ".jpg", jpegEncoder, myEncoderParameters);
+                pictureBox1.Image.Save(Application.StartupPath + "/Temp/" + fajl + ".jpg", jpegEncoder, myEncoderParameters);
 
 
                 foreach (PictureBox p in panelEx1.Controls)
@@ -2288,7 +2281,7 @@ namespace PowerPointExpress
                     }
                     if (selekchek == idSelektovano.ToString())
                     {
-                        p.ImageLocation = Application.StartupPath + "/Temp/" + fajl.ToString() + ".jpg";
+                        p.ImageLocation = Application.StartupPath + "/Temp/" + fajl + ".jpg";
                     }
                 }
                 // The rotated picture becomes the base for later captions.
