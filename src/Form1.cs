@@ -208,12 +208,12 @@ namespace PowerPointExpress
             // location, so the file is expected to hold at most three lines.
             String[] settings = new String[3];
             String line;
-            int linecunter = 0;
+            int linecounter = 0;
 
             while ((line = streamReader.ReadLine()) != null)
             {
-                settings[linecunter] = line;
-                linecunter++;
+                settings[linecounter] = line;
+                linecounter++;
             }
             if (settings[0] == "Serbian")
             {
@@ -733,8 +733,8 @@ namespace PowerPointExpress
                 panelEx3.Visible = false;
             }
             // The query is whatever is typed in the ribbon's search text box.
-            String querry = textBoxSearch.Text;
-            webBrowser1.Navigate("http://images.google.com/search?tbm=isch&hl=en&source=hp&biw=1305&bih=552&q=" + Uri.EscapeDataString(querry) + "&tbs=isz:lt,islt:vga");
+            String query = textBoxSearch.Text;
+            webBrowser1.Navigate("http://images.google.com/search?tbm=isch&hl=en&source=hp&biw=1305&bih=552&q=" + Uri.EscapeDataString(query) + "&tbs=isz:lt,islt:vga");
         }
 
         /// <summary>
@@ -914,7 +914,7 @@ namespace PowerPointExpress
 
                     System.Net.WebClient client = new System.Net.WebClient();
                     client.DownloadFileCompleted += new AsyncCompletedEventHandler(CompletedGoogleDownload);
-                    client.DownloadProgressChanged += new System.Net.DownloadProgressChangedEventHandler(ProgressGoogleDownlaod);
+                    client.DownloadProgressChanged += new System.Net.DownloadProgressChangedEventHandler(ProgressGoogleDownload);
                     // DownloadFileAsync returns at once; progress and completion arrive later
                     // through the two handlers attached above.
                     client.DownloadFileAsync(new Uri(pictureBox2.ImageLocation), sfd.FileName);
@@ -932,7 +932,7 @@ namespace PowerPointExpress
                         string fajlime = Path.GetFileName(pictureBox2.ImageLocation);
                          System.Net.WebClient client = new System.Net.WebClient();
                     client.DownloadFileCompleted += new AsyncCompletedEventHandler(CompletedGoogleDownload);
-                    client.DownloadProgressChanged += new System.Net.DownloadProgressChangedEventHandler(ProgressGoogleDownlaod);
+                    client.DownloadProgressChanged += new System.Net.DownloadProgressChangedEventHandler(ProgressGoogleDownload);
                     client.DownloadFileAsync(new Uri(pictureBox2.ImageLocation), Application.StartupPath + "//Temp//" + fajlime);
                     GoogleDownloadedFileName = Application.StartupPath + "//Temp//" + fajlime;
                     buttonX5.Enabled = false;
@@ -950,7 +950,7 @@ namespace PowerPointExpress
 
         }
 
-        void ProgressGoogleDownlaod(object sender, System.Net.DownloadProgressChangedEventArgs e)  
+        void ProgressGoogleDownload(object sender, System.Net.DownloadProgressChangedEventArgs e)  
         {
             // Shows the download's percentage in the vertical progress bar.
             progressBarX1.Value = e.ProgressPercentage;
